@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+public static class Program
+{
+    public static void Main()
+    {
+        int flag = 0;
+        PictureBox petchPic = new PictureBox();
+        petchPic.Dock = DockStyle.Fill;
+        petchPic.MouseClick += (sender, e) => new StampPlacer().DrawPic(e, flag++ % 3, petchPic);
+        Form form = new Form();
+        form.Controls.Add(petchPic);
+        Application.Run(form);
+    }
+}
