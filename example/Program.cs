@@ -1,8 +1,8 @@
 using System.Windows.Forms;
 
-public static class Program
+static class Program
 {
-    public static void Main()
+    static void Main()
     {
         int flag = 0;
         PictureBox petchPic = new PictureBox();

@@ -31,5 +31,7 @@ public class StampPlacer
         }
         if (e.Button == MouseButtons.Left)
             petchPic.Controls.Add(pictureBox1);
+        else
+            pictureBox1.Image?.Dispose();
     }
 }
