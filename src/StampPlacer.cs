@@ -5,10 +5,9 @@ public class StampPlacer
 {
     public void DrawPic(MouseEventArgs e,int flag,PictureBox petchPic)
     {
-        // The click becomes the marker's top-left corner, not its centre.
-        Point point = new Point(e.X, e.Y);
         PictureBox pictureBox1 = new PictureBox();
-        pictureBox1.Location = point;
+        // The click becomes the marker's top-left corner, not its centre.
+        pictureBox1.Location = e.Location;
         pictureBox1.BackColor = Color.Transparent;
 
         pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
